@@ -411,15 +411,15 @@ namespace GarriTor
 
         private void cm_Schriftart_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            // Both the font name and the size come from the combo box texts. A size that is not an
-            // integer throws on Convert.ToInt32. The font is applied to the current selection, or
-            // to new typing at the caret.
-            rtb_Textdateien.SelectionFont = new System.Drawing.Font(cbx_Schriftart_Textdateien.Text, System.Convert.ToInt32(cbx_Schriftgröße_Textdateien.Text));
+            // Both the font name and the size come from the combo box texts. The size is read as a
+            // float, so a size such as 8.25 works too. The font is applied to the current
+            // selection, or to new typing at the caret.
+            rtb_Textdateien.SelectionFont = new System.Drawing.Font(cbx_Schriftart_Textdateien.Text, System.Convert.ToSingle(cbx_Schriftgröße_Textdateien.Text));
         }
 
         private void cm_Schriftgröße_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            rtb_Textdateien.SelectionFont = new System.Drawing.Font(cbx_Schriftart_Textdateien.Text, System.Convert.ToInt32(cbx_Schriftgröße_Textdateien.Text));
+            rtb_Textdateien.SelectionFont = new System.Drawing.Font(cbx_Schriftart_Textdateien.Text, System.Convert.ToSingle(cbx_Schriftgröße_Textdateien.Text));
         }
 
         private void butt_FarbeÄndern_Textdateien_Click(object sender, EventArgs e)
@@ -456,15 +456,15 @@ namespace GarriTor
             if (currentFont == null)
                 return;
 
-            // The bold bit is set when absent and cleared with XOR only when present, so it is
-            // toggled regardless of the box's Checked value.
-            if (rtb_Textdateien.SelectionFont.Bold == false)
+            // The bold bit follows the box: it is set when the box is checked and cleared when
+            // it is not.
+            if (cb_Fett_Textdateien.Checked == true)
             {
                 newFont = new Font(currentFont, currentFont.Style | FontStyle.Bold);
             }
             else
             {
-                newFont = new Font(currentFont, currentFont.Style ^ FontStyle.Bold);
+                newFont = new Font(currentFont, currentFont.Style & ~FontStyle.Bold);
             }
 
             rtb_Textdateien.SelectionFont = newFont;
@@ -478,14 +478,14 @@ namespace GarriTor
             if (currentFont == null)
                 return;
 
-            // Same toggle rule for italic.
-            if (rtb_Textdateien.SelectionFont.Italic == false)
+            // Same rule for italic.
+            if (cb_Kursiv_Textdateien.Checked == true)
             {
                 newFont = new Font(currentFont, currentFont.Style | FontStyle.Italic);
             }
             else
             {
-                newFont = new Font(currentFont, currentFont.Style ^ FontStyle.Italic);
+                newFont = new Font(currentFont, currentFont.Style & ~FontStyle.Italic);
             }
 
             rtb_Textdateien.SelectionFont = newFont;
@@ -499,14 +499,14 @@ namespace GarriTor
             if (currentFont == null)
                 return;
 
-            // Same toggle rule for underline.
-            if (rtb_Textdateien.SelectionFont.Underline == false)
+            // Same rule for underline.
+            if (cb_Unterstrichen_Textdateien.Checked == true)
             {
                 newFont = new Font(currentFont, currentFont.Style | FontStyle.Underline);
             }
             else
             {
-                newFont = new Font(currentFont, currentFont.Style ^ FontStyle.Underline);
+                newFont = new Font(currentFont, currentFont.Style & ~FontStyle.Underline);
             }
 
             rtb_Textdateien.SelectionFont = newFont;
@@ -520,14 +520,14 @@ namespace GarriTor
             if (currentFont == null)
                 return;
 
-            // Same toggle rule for strikeout.
-            if (rtb_Textdateien.SelectionFont.Strikeout == false)
+            // Same rule for strikeout.
+            if (cb_Durchgestrichen_Textdateien.Checked == true)
             {
                 newFont = new Font(currentFont, currentFont.Style | FontStyle.Strikeout);
             }
             else
             {
-                newFont = new Font(currentFont, currentFont.Style ^ FontStyle.Strikeout);
+                newFont = new Font(currentFont, currentFont.Style & ~FontStyle.Strikeout);
             }
 
             rtb_Textdateien.SelectionFont = newFont;
@@ -555,8 +555,8 @@ namespace GarriTor
             if (rtb_Textdateien.SelectionFont == null)
                 return;
 
-            // Setting Checked to a different value raises CheckedChanged, which runs the toggle
-            // handlers above against the current selection.
+            // Setting Checked to a different value raises CheckedChanged, and the handlers above
+            // then set the style the selection already has, so its formatting stays as it is.
             if (rtb_Textdateien.SelectionFont.Bold == true)
                 cb_Fett_Textdateien.Checked = true;
             else
@@ -595,8 +595,8 @@ namespace GarriTor
             if (rtb_Textdateien.SelectionAlignment == HorizontalAlignment.Center)
                 butt_Mitte_Textdateien.PerformClick();
 
-            // The size is written back as text, for example "10" or "10.5". A non-integer size
-            // makes the next size or font change fail in Convert.ToInt32.
+            // The size is written back as text, for example "10" or "10.5", and the next size or
+            // font change reads it back as a float.
             cbx_Schriftgröße_Textdateien.Text = System.Convert.ToString(rtb_Textdateien.SelectionFont.Size);
 
         }
@@ -653,10 +653,8 @@ namespace GarriTor
                 tb_Dateipfad_Bilder.Visible = true;
                 butt_DateipfadÄndern_Bilder.Visible = true;
 
-                // Width is slider value × 7, and height is (50 - Hilfe2) × 5. This formula only
-                // matches the height slider when Hilfe2 still holds Höhe - 50. MouseMove
-                // overwrites Hilfe2 with the brush width, so after painting the height comes from
-                // that value instead.
+                // Width is slider value × 7, and height is (50 - Hilfe2) × 5, where Hilfe2 holds
+                // Höhe - 50 from the last slider move or opened picture.
                 pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Hilfe2) * 5);
                 pb_Fotoanzeige_Bilder.SizeMode = PictureBoxSizeMode.StretchImage;
             }
@@ -800,15 +798,15 @@ namespace GarriTor
 
                 Graphics g = pb_Fotoanzeige_Bilder.CreateGraphics();
 
-                // Hilfe2 now holds the brush diameter taken from the combo box text. Any later
-                // size calculation that reads Hilfe2 sees this value. Text that is not a number in
-                // Int16 range throws here.
-                Hilfe2 = System.Convert.ToInt16(cb_Breite_Bilder.Text);
+                // The brush diameter is taken from the combo box text and kept apart from Hilfe2,
+                // which the size calculations read. Text that is not a number in Int16 range
+                // throws here.
+                int Pinselbreite = System.Convert.ToInt16(cb_Breite_Bilder.Text);
 
                 // The dot's top-left corner sits at the cursor, so the stroke is offset by the
                 // diameter down and right. Pixels drawn through CreateGraphics are not kept in
                 // Image and vanish when the box repaints.
-                g.FillEllipse(Malen, e.X, e.Y, Hilfe2, Hilfe2);
+                g.FillEllipse(Malen, e.X, e.Y, Pinselbreite, Pinselbreite);
 
                 g.Dispose();
             }
@@ -1356,6 +1354,7 @@ namespace GarriTor
             this.rtb_Textdateien.TabIndex = 22;
             this.rtb_Textdateien.Text = "";
             this.rtb_Textdateien.SelectionChanged += new System.EventHandler(this.rtb_Textdateien_SelectionChanged);
+            this.rtb_Textdateien.Click += new System.EventHandler(this.rtb_Textdateien_Click);
             // 
             // butt_Drucken_Textdateien
             // 
