@@ -18,11 +18,23 @@ namespace RichTextBoxPrintCtrl
             string text = Text.Substring(charFrom, charTo - charFrom);
             int chars, lines;
 
-            using (StringFormat format = new StringFormat(StringFormatFlags.LineLimit))
-            using (SolidBrush brush = new SolidBrush(ForeColor))
+            // libgdiplus draws text on a printer's page larger than it measures it there, so the
+            // text is laid out on a bitmap at three times screen resolution (96 dpi: a hundredth
+            // of an inch is 0.96 pixels) and the bitmap is drawn into the margins.
+            SizeF area = new SizeF(e.MarginBounds.Width * 0.96f, e.MarginBounds.Height * 0.96f);
+
+            using (Bitmap page = new Bitmap((int)(area.Width * 3), (int)(area.Height * 3)))
             {
-                e.Graphics.MeasureString(text, Font, e.MarginBounds.Size, format, out chars, out lines);
-                e.Graphics.DrawString(text.Substring(0, chars), Font, brush, e.MarginBounds, format);
+                using (Graphics graphics = Graphics.FromImage(page))
+                using (StringFormat format = new StringFormat(StringFormatFlags.LineLimit))
+                using (SolidBrush brush = new SolidBrush(ForeColor))
+                {
+                    graphics.ScaleTransform(3, 3);
+                    graphics.MeasureString(text, Font, area, format, out chars, out lines);
+                    graphics.DrawString(text.Substring(0, chars), Font, brush, new RectangleF(PointF.Empty, area), format);
+                }
+
+                e.Graphics.DrawImage(page, e.MarginBounds);
             }
 
             return charFrom + chars;
