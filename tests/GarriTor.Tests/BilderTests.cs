@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static GarriTor.Tests.Formular;
@@ -97,7 +98,12 @@ namespace GarriTor.Tests
             Assert.Equal(new Size(350, 250), box.Size);
 
             MitDialogen(Feld<Button>(form, "butt_BildÖffnen_Bilder").PerformClick, Datei(Bild(Color.Blue)));
-            Application.DoEvents();
+            for (int warten = 0; warten < 50 && box.Image == box.InitialImage; warten++)
+            {
+                Thread.Sleep(100);
+                Application.DoEvents();
+            }
+            box.Refresh();
             Strich(box);
             using (Bitmap anzeige = Anzeige(form, box))
                 Assert.Equal(Color.Blue.ToArgb(), anzeige.GetPixel(27, 27).ToArgb());
