@@ -431,9 +431,10 @@ namespace GarriTor
                     rtb_Textdateien.SelectionColor = cd_Farbe.Color;
                     butt_FarbeÄndern_Textdateien.BackColor = cd_Farbe.Color;
                     
-                    // White text is used only on exactly Black. Every other colour, including very
+                    // White text is used only on exactly black, compared by value, so a black that
+                    // is not the named Color.Black counts too. Every other colour, including very
                     // dark ones, gets black text.
-                    if (butt_FarbeÄndern_Textdateien.BackColor == System.Drawing.Color.Black)
+                    if (butt_FarbeÄndern_Textdateien.BackColor.ToArgb() == System.Drawing.Color.Black.ToArgb())
                         butt_FarbeÄndern_Textdateien.ForeColor = System.Drawing.Color.White;
                     else
                         butt_FarbeÄndern_Textdateien.ForeColor = System.Drawing.Color.Black;
@@ -579,7 +580,7 @@ namespace GarriTor
 
             butt_FarbeÄndern_Textdateien.BackColor = rtb_Textdateien.SelectionColor;
 
-            if (butt_FarbeÄndern_Textdateien.BackColor == System.Drawing.Color.Black)
+            if (butt_FarbeÄndern_Textdateien.BackColor.ToArgb() == System.Drawing.Color.Black.ToArgb())
                 butt_FarbeÄndern_Textdateien.ForeColor = System.Drawing.Color.White;
             else
                 butt_FarbeÄndern_Textdateien.ForeColor = System.Drawing.Color.Black;

@@ -158,6 +158,13 @@ namespace GarriTor.Tests
             Assert.Equal(Color.Red.ToArgb(), farbe.BackColor.ToArgb());
             Assert.Equal(Color.Black, farbe.ForeColor);
 
+            // The button follows the selection: black text gives it white text, red text black.
+            text.Select(6, 4);
+            Assert.Equal(Color.Black.ToArgb(), farbe.BackColor.ToArgb());
+            Assert.Equal(Color.White, farbe.ForeColor);
+            text.Select(0, 5);
+            Assert.Equal(Color.Black, farbe.ForeColor);
+
             MitDialogen(farbe.PerformClick, Farbe(Color.Black));
             Assert.Equal(Color.Black.ToArgb(), text.SelectionColor.ToArgb());
             Assert.Equal(Color.White, farbe.ForeColor);
