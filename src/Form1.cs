@@ -93,17 +93,18 @@ namespace GarriTor
         private Bitmap Screenshot(int OrtX, int OrtY)
         {
             System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(pb_Fotoanzeige_Bilder.Size.Width, pb_Fotoanzeige_Bilder.Size.Height);
-            // The Graphics object is not disposed here.
             Graphics g = Graphics.FromImage(bmp);
             g.CopyFromScreen(OrtX, OrtY, 0, 0, new System.Drawing.Size(pb_Fotoanzeige_Bilder.Size.Width, pb_Fotoanzeige_Bilder.Size.Height), System.Drawing.CopyPixelOperation.SourceCopy);
+            g.Dispose();
 
             return bmp;
         }
 
         /// <summary>
-        /// Keeps only the digits 0-9, '.' and '-', in their original order. For example, "1a2.5s"
-        /// becomes "12.5". Empty input or input without such characters returns "". The result is
-        /// not checked to be a parseable number, so "1.2.3" or "--" pass through.
+        /// Keeps only the digits 0-9, '.', ',' and '-', in their original order. For example,
+        /// "1a2.5s" becomes "12.5", and "4,9" stays "4,9" for a culture with a decimal comma.
+        /// Empty input or input without such characters returns "". The result is not checked
+        /// to be a parseable number, so "1.2.3" or "--" pass through.
         /// </summary>
         public string Zahlen(string Text1)
         {
@@ -113,7 +114,7 @@ namespace GarriTor
             // String concatenation in the loop is fine for short inputs such as the timer box.
             while (wert < Text1.Length)
             {
-                if (Text1[wert] == '1' || Text1[wert] == '2' || Text1[wert] == '3' || Text1[wert] == '4' || Text1[wert] == '5' || Text1[wert] == '6' || Text1[wert] == '7' || Text1[wert] == '8' || Text1[wert] == '9' || Text1[wert] == '0' || Text1[wert] == '.' || Text1[wert] == '-')
+                if (Text1[wert] == '1' || Text1[wert] == '2' || Text1[wert] == '3' || Text1[wert] == '4' || Text1[wert] == '5' || Text1[wert] == '6' || Text1[wert] == '7' || Text1[wert] == '8' || Text1[wert] == '9' || Text1[wert] == '0' || Text1[wert] == '.' || Text1[wert] == ',' || Text1[wert] == '-')
                 {
                     ausgabe += Text1[wert];
                 }
@@ -319,9 +320,10 @@ namespace GarriTor
         {
             if (Help == false)
             {
-                // The tick timer is stopped, but the button text is left as it was. After a reset
-                // while running, the button still reads "Anhalten".
+                // The tick timer is stopped and the button reads "Start" again, so one click
+                // starts anew after a reset while running.
                 tm_Stoppuhr.Enabled = false;
+                butt_Start_Stoppuhr.Text = "Start";
                 tb_Zeit_Stoppuhr.Text = "0";
                 Zeit_Stoppuhr = 0;
             }
@@ -676,6 +678,7 @@ namespace GarriTor
                 Graphics g = pb_Fotoanzeige_Bilder.CreateGraphics();
 
                 g.Clear(pb_Fotoanzeige_Bilder.BackColor);
+                g.Dispose();
 
                 pb_Fotoanzeige_Bilder.BackColor = System.Drawing.Color.White;
             }
@@ -810,6 +813,7 @@ namespace GarriTor
                 g.FillEllipse(Malen, e.X, e.Y, Pinselbreite, Pinselbreite);
 
                 g.Dispose();
+                Malen.Dispose();
             }
         }
 
@@ -868,29 +872,29 @@ namespace GarriTor
                     // coordinates. Anything covering the box at that moment is captured too.
                     pb_Fotoanzeige_Bilder.Image = Screenshot(pb_Fotoanzeige_Bilder.Location.X + Version + tc_Tools.Location.X + 12, pb_Fotoanzeige_Bilder.Location.Y + Version2 + tc_Tools.Location.Y + 52);
 
-                    // These checks test the dialog's filter text, not the extension of the chosen
-                    // path.
-                    if (sfd_Dateien.Filter.Contains("PNG"))
+                    // These checks test the file type chosen in the dialog, so the file is
+                    // written once, in that format.
+                    if (sfd_Dateien.FilterIndex == 1)
                     {
                         pb_Fotoanzeige_Bilder.Image.Save(tb_Dateipfad_Bilder.Text, System.Drawing.Imaging.ImageFormat.Png);
                     }
-                    if (sfd_Dateien.Filter.Contains("TIFF"))
+                    if (sfd_Dateien.FilterIndex == 2)
                     {
                         pb_Fotoanzeige_Bilder.Image.Save(tb_Dateipfad_Bilder.Text, System.Drawing.Imaging.ImageFormat.Tiff);
                     }
-                    if (sfd_Dateien.Filter.Contains("GIF"))
+                    if (sfd_Dateien.FilterIndex == 3)
                     {
                         pb_Fotoanzeige_Bilder.Image.Save(tb_Dateipfad_Bilder.Text, System.Drawing.Imaging.ImageFormat.Gif);
                     }
-                    if (sfd_Dateien.Filter.Contains("JPEG"))
+                    if (sfd_Dateien.FilterIndex == 4)
                     {
                         pb_Fotoanzeige_Bilder.Image.Save(tb_Dateipfad_Bilder.Text, System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
-                    if (sfd_Dateien.Filter.Contains("Bitmap"))
+                    if (sfd_Dateien.FilterIndex == 5)
                     {
                         pb_Fotoanzeige_Bilder.Image.Save(tb_Dateipfad_Bilder.Text, System.Drawing.Imaging.ImageFormat.Bmp);
                     }
-                    if (sfd_Dateien.Filter.Contains("Icon"))
+                    if (sfd_Dateien.FilterIndex == 6)
                     {
                         pb_Fotoanzeige_Bilder.Image.Save(tb_Dateipfad_Bilder.Text, System.Drawing.Imaging.ImageFormat.Icon);
                     }

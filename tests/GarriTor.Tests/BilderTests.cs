@@ -42,7 +42,7 @@ namespace GarriTor.Tests
         public void Bilder_ÖffnenInReglergrößeUndSpeichern()
         {
             string bild = Bild(Color.Blue);
-            string ziel = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            string ziel = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bmp");
             Form1 form = Zeigen("tp_Bilder");
             PictureBox box = Feld<PictureBox>(form, "pb_Fotoanzeige_Bilder");
             TrackBar breite = Feld<TrackBar>(form, "tb_Breite_Fotoanzeige");
@@ -66,11 +66,14 @@ namespace GarriTor.Tests
 
             Feld<Button>(form, "butt_BildBearbeiten_Bilder").PerformClick();
             Assert.Equal(new[] { "Warnung: Fehler: gib zuerst einen Dateipfad an." }, MitDialogen(speichern.PerformClick));
-            MitDialogen(Feld<Button>(form, "butt_DateipfadÄndern_Bilder").PerformClick, Datei(ziel));
+            MitDialogen(Feld<Button>(form, "butt_DateipfadÄndern_Bilder").PerformClick, Datei(ziel, 4));
             Assert.Equal(ziel, Feld<TextBox>(form, "tb_Dateipfad_Bilder").Text);
             speichern.PerformClick();
             using (Image gespeichert = Image.FromFile(ziel))
+            {
                 Assert.Equal(box.Size, gespeichert.Size);
+                Assert.Equal(ImageFormat.Bmp.Guid, gespeichert.RawFormat.Guid);
+            }
             form.Close();
         }
 

@@ -86,12 +86,14 @@ namespace GarriTor.Tests
             return gesehen;
         }
 
-        /// <summary>Types the path into a file dialog and presses its Save or Open button.</summary>
-        public static Action<Form> Datei(string pfad)
+        /// <summary>Types the path into a file dialog, chooses the file type (counted from 0) if one is given, and presses its Save or Open button.</summary>
+        public static Action<Form> Datei(string pfad, int typ = 0)
         {
             return dialog =>
             {
                 CommonDialog besitzer = Feld<CommonDialog>(dialog, "owner");
+                if (typ > 0)
+                    Feld<ComboBox>(besitzer, "fileTypeComboBox").SelectedIndex = typ;
                 Feld<ComboBox>(besitzer, "fileNameComboBox").Text = pfad;
                 Feld<Button>(besitzer, "openSaveButton").PerformClick();
             };

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 using static GarriTor.Tests.Formular;
@@ -43,6 +44,25 @@ namespace GarriTor.Tests
             start.PerformClick();
             Assert.Equal("Start", start.Text);
             Assert.Equal("", zeit.Text);
+
+            // With a decimal comma the tick shows "4,9", and Pause then Start goes on from there.
+            CultureInfo kultur = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                zeit.Text = "5";
+                start.PerformClick();
+                Rufe(timer, "OnTick", EventArgs.Empty);
+                Assert.Equal("4,9", zeit.Text);
+                start.PerformClick();
+                start.PerformClick();
+                Rufe(timer, "OnTick", EventArgs.Empty);
+                Assert.Equal("4,8", zeit.Text);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+            }
             form.Close();
         }
 
