@@ -23,15 +23,15 @@ namespace GarriTor
         //---
 
         //--- Malen ---
-        private bool malen1 = false;
-        private bool malen2 = false;
+        private bool malenErlaubt = false;
+        private bool malenAktiv = false;
         Color Farbe_Bilder = Color.FromArgb(0, 0, 0);
         private bool Help = false;
         private Button butt_Vorlesen_Textdateien;
         //---
 
         private string Hilfe;
-        private int Hilfe2;
+        private int Höhenversatz;
         private int checkPrint;
 
         private TabControl tc_Tools;
@@ -106,17 +106,17 @@ namespace GarriTor
         /// Empty input or input without such characters returns "". The result is not checked
         /// to be a parseable number, so "1.2.3" or "--" pass through.
         /// </summary>
-        public string Zahlen(string Text1)
+        public string Zahlen(string eingabe)
         {
             int wert = 0;
             string ausgabe = "";
 
             // String concatenation in the loop is fine for short inputs such as the timer box.
-            while (wert < Text1.Length)
+            while (wert < eingabe.Length)
             {
-                if (Text1[wert] == '1' || Text1[wert] == '2' || Text1[wert] == '3' || Text1[wert] == '4' || Text1[wert] == '5' || Text1[wert] == '6' || Text1[wert] == '7' || Text1[wert] == '8' || Text1[wert] == '9' || Text1[wert] == '0' || Text1[wert] == '.' || Text1[wert] == ',' || Text1[wert] == '-')
+                if (eingabe[wert] == '1' || eingabe[wert] == '2' || eingabe[wert] == '3' || eingabe[wert] == '4' || eingabe[wert] == '5' || eingabe[wert] == '6' || eingabe[wert] == '7' || eingabe[wert] == '8' || eingabe[wert] == '9' || eingabe[wert] == '0' || eingabe[wert] == '.' || eingabe[wert] == ',' || eingabe[wert] == '-')
                 {
-                    ausgabe += Text1[wert];
+                    ausgabe += eingabe[wert];
                 }
                 wert += 1;
             }
@@ -644,10 +644,10 @@ namespace GarriTor
         {
             if (Help == false)
             {
-                // malen1 allows drawing on the picture box. malen2 starts false, so nothing is
-                // drawn until the mouse is pressed on the box.
-                malen1 = true;
-                malen2 = false;
+                // malenErlaubt allows drawing on the picture box. malenAktiv starts false, so
+                // nothing is drawn until the mouse is pressed on the box.
+                malenErlaubt = true;
+                malenAktiv = false;
 
                 butt_Speichern_Bilder.Visible = true;
                 butt_Löschen_Bilder.Visible = true;
@@ -656,9 +656,9 @@ namespace GarriTor
                 tb_Dateipfad_Bilder.Visible = true;
                 butt_DateipfadÄndern_Bilder.Visible = true;
 
-                // Width is slider value × 7, and height is (50 - Hilfe2) × 5, where Hilfe2 holds
-                // Höhe - 50 from the last slider move or opened picture.
-                pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Hilfe2) * 5);
+                // Width is slider value × 7, and height is (50 - Höhenversatz) × 5, where
+                // Höhenversatz holds Höhe - 50 from the last slider move or opened picture.
+                pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Höhenversatz) * 5);
                 pb_Fotoanzeige_Bilder.SizeMode = PictureBoxSizeMode.StretchImage;
             }
             else
@@ -695,8 +695,8 @@ namespace GarriTor
             {
                 // Unlike the edit button, this also drops any loaded image and makes the
                 // background white, giving a blank canvas.
-                malen1 = true;
-                malen2 = false;
+                malenErlaubt = true;
+                malenAktiv = false;
 
                 pb_Fotoanzeige_Bilder.Image = null;
 
@@ -707,7 +707,7 @@ namespace GarriTor
                 tb_Dateipfad_Bilder.Visible = true;
                 butt_DateipfadÄndern_Bilder.Visible = true;
 
-                pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Hilfe2) * 5);
+                pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Höhenversatz) * 5);
                 pb_Fotoanzeige_Bilder.SizeMode = PictureBoxSizeMode.StretchImage;
                 pb_Fotoanzeige_Bilder.BackColor = System.Drawing.Color.White;
             }
@@ -725,7 +725,7 @@ namespace GarriTor
                 // Opening a picture turns drawing off and hides the editing controls until "Bild
                 // Bearbeiten" is pressed. That button is disabled in the designer, so it is
                 // enabled here.
-                malen1 = false;
+                malenErlaubt = false;
 
                 butt_Speichern_Bilder.Visible = false;
                 butt_Löschen_Bilder.Visible = false;
@@ -743,12 +743,12 @@ namespace GarriTor
                     // ImageLocation loads the picture from the path. Stretch mode scales it to the
                     // size set by the sliders.
                     pb_Fotoanzeige_Bilder.ImageLocation = ofd_Dateien.FileName;
-                    // Hilfe2 = Höhe - 50, so the height reduces to (100 - Höhe) × 5. Slider 50
-                    // gives 250 px, slider 20 gives 400 px, and slider 100 gives 0 px.
-                    Hilfe2 = tb_Höhe_Fotoanzeige.Value - 50;
+                    // Höhenversatz = Höhe - 50, so the height reduces to (100 - Höhe) × 5. Slider
+                    // 50 gives 250 px, slider 20 gives 400 px, and slider 100 gives 0 px.
+                    Höhenversatz = tb_Höhe_Fotoanzeige.Value - 50;
                     // Width is Breite × 7. The default slider value of 50 gives 350 px, and the
                     // range 0..100 gives 0..700 px.
-                    pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Hilfe2) * 5);
+                    pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Höhenversatz) * 5);
                     pb_Fotoanzeige_Bilder.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
             }
@@ -763,24 +763,24 @@ namespace GarriTor
         {
             // Both sliders recompute the size from both values, so the two handlers stay
             // identical.
-            Hilfe2 = tb_Höhe_Fotoanzeige.Value - 50;
-            pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Hilfe2) * 5);
+            Höhenversatz = tb_Höhe_Fotoanzeige.Value - 50;
+            pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Höhenversatz) * 5);
             pb_Fotoanzeige_Bilder.SizeMode = PictureBoxSizeMode.StretchImage;
         }
 
         private void tb_Höhe_Fotoanzeige_Scroll(object sender, EventArgs e)
         {
-            Hilfe2 = tb_Höhe_Fotoanzeige.Value - 50;
-            pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Hilfe2) * 5);
+            Höhenversatz = tb_Höhe_Fotoanzeige.Value - 50;
+            pb_Fotoanzeige_Bilder.Size = new Size(tb_Breite_Fotoanzeige.Value * 7, (50 - Höhenversatz) * 5);
             pb_Fotoanzeige_Bilder.SizeMode = PictureBoxSizeMode.StretchImage;
         }
 
         private void pb_Fotoanzeige_Bilder_MouseUp(object sender, MouseEventArgs e)
         {
             // Releasing the mouse ends the stroke only while drawing is allowed.
-            if (malen1 == true)
+            if (malenErlaubt == true)
             {
-                malen2 = false;
+                malenAktiv = false;
             }
         }
 
@@ -788,32 +788,32 @@ namespace GarriTor
         {
             // Pressing starts a stroke only when drawing was enabled by the edit or new-picture
             // button.
-            if (malen1 == true)
+            if (malenErlaubt == true)
             {
-                malen2 = true;
+                malenAktiv = true;
             }
         }
 
         private void pb_Fotoanzeige_Bilder_MouseMove(object sender, MouseEventArgs e)
         {
-            if (malen2 == true)
+            if (malenAktiv == true)
             {
-                SolidBrush Malen = new SolidBrush(Farbe_Bilder);
+                SolidBrush Pinsel = new SolidBrush(Farbe_Bilder);
 
                 Graphics g = pb_Fotoanzeige_Bilder.CreateGraphics();
 
-                // The brush diameter is taken from the combo box text and kept apart from Hilfe2,
-                // which the size calculations read. Text that is not a number in Int16 range
-                // throws here.
+                // The brush diameter is taken from the combo box text and kept apart from
+                // Höhenversatz, which the size calculations read. Text that is not a number in
+                // Int16 range throws here.
                 int Pinselbreite = System.Convert.ToInt16(cb_Breite_Bilder.Text);
 
                 // The dot's top-left corner sits at the cursor, so the stroke is offset by the
                 // diameter down and right. Pixels drawn through CreateGraphics are not kept in
                 // Image and vanish when the box repaints.
-                g.FillEllipse(Malen, e.X, e.Y, Pinselbreite, Pinselbreite);
+                g.FillEllipse(Pinsel, e.X, e.Y, Pinselbreite, Pinselbreite);
 
                 g.Dispose();
-                Malen.Dispose();
+                Pinsel.Dispose();
             }
         }
 
