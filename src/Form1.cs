@@ -30,7 +30,6 @@ namespace GarriTor
         private Button butt_Vorlesen_Textdateien;
         //---
 
-        private string Hilfe;
         private int Höhenversatz;
         private int checkPrint;
 
@@ -261,11 +260,7 @@ namespace GarriTor
             // 0.19999999999999998 as a double, but Convert.ToString gives "0.2" with at most 15
             // significant digits, and parsing that back stores the clean step.
             Zeit_Timer = Zeit_Timer - 0.1;
-
-            // Hilfe is only a scratch string for this round-trip. The stopwatch tick reuses it,
-            // and neither handler reads it again afterwards.
-            Hilfe = Convert.ToString(Zeit_Timer);
-            Zeit_Timer = Convert.ToDouble(Hilfe);
+            Zeit_Timer = Convert.ToDouble(Convert.ToString(Zeit_Timer));
 
             tb_Zeit_Timer.Text = Convert.ToString(Zeit_Timer);
 
@@ -340,9 +335,7 @@ namespace GarriTor
             // tm_Stoppuhr's interval is 100 ms. The same string round-trip keeps 0.1 + 0.2 shown
             // as 0.3 rather than 0.30000000000000004.
             Zeit_Stoppuhr = Zeit_Stoppuhr + 0.1;
-
-            Hilfe = Convert.ToString(Zeit_Stoppuhr);
-            Zeit_Stoppuhr = Convert.ToDouble(Hilfe);
+            Zeit_Stoppuhr = Convert.ToDouble(Convert.ToString(Zeit_Stoppuhr));
 
             tb_Zeit_Stoppuhr.Text = Convert.ToString(Zeit_Stoppuhr);
         }
@@ -862,15 +855,11 @@ namespace GarriTor
                 // An empty path stops the save before any screen grab is taken.
                 if (tb_Dateipfad_Bilder.Text != "")
                 {
-                    int Version = Location.X;
-
-                    int Version2 = Location.Y;
-
                     // The saved image is a screen grab of the box's on-screen area, because
                     // painted strokes exist only on screen. The form's location, the tab control's
                     // location, the box's location and fixed offsets are summed to reach screen
                     // coordinates. Anything covering the box at that moment is captured too.
-                    pb_Fotoanzeige_Bilder.Image = Screenshot(pb_Fotoanzeige_Bilder.Location.X + Version + tc_Tools.Location.X + 12, pb_Fotoanzeige_Bilder.Location.Y + Version2 + tc_Tools.Location.Y + 52);
+                    pb_Fotoanzeige_Bilder.Image = Screenshot(pb_Fotoanzeige_Bilder.Location.X + Location.X + tc_Tools.Location.X + 12, pb_Fotoanzeige_Bilder.Location.Y + Location.Y + tc_Tools.Location.Y + 52);
 
                     // These checks test the file type chosen in the dialog, so the file is
                     // written once, in that format.
