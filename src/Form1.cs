@@ -832,8 +832,8 @@ namespace GarriTor
             {
 
                 sfd_Dateien.Title = "Speicherort und Name auswählen";
-                // The filter text is replaced here, so the save handler below finds every format
-                // name in it.
+                // The filter is replaced here, so the save handler below reads the chosen file
+                // type from its FilterIndex.
                 sfd_Dateien.Filter = "PNG |*.png|TIFF |*.tif; *.tiff|GIF |*.gif |JPEG |*.jpg; *.jpeg; *.jpe; *.jfif |Bitmap |*.bmp; *.dib|Icon |*.ico";
 
                 if (sfd_Dateien.ShowDialog() == DialogResult.OK)
