@@ -91,6 +91,7 @@ namespace GarriTor.Tests
             Feld<Button>(form, "butt_Zurücksetzen_Stoppuhr").PerformClick();
             Assert.Equal("0", zeit.Text);
             Assert.False(timer.Enabled);
+            Assert.Equal("Start", start.Text);
             form.Close();
         }
     }
